@@ -9,7 +9,7 @@ using System.Text;
 using System.Web;
 using System.Web.Http;
 using WebApi.App_Code;
-using WebApi.Models.SmartQuickClass;
+using static WebApi.Models.SmartQuickClass;
 using System.Xml;
 using log4net.Config;
 

@@ -665,5 +665,31 @@ namespace WebApi.ScpWebReference {
         public void EA_GetMainAccountDetailsAsync(string ACCID, string NETWORKID, string Country) {
             this.EA_GetMainAccountDetailsAsync(ACCID, NETWORKID, Country, null);
         }
+        
+        public void EA_GetMainAccountDetailsAsync(string ACCID, string NETWORKID, string Country, object userState) {
+            if ((this.EA_GetMainAccountDetailsOperationCompleted == null)) {
+                this.EA_GetMainAccountDetailsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnEA_GetMainAccountDetailsOperationCompleted);
+            }
+            this.InvokeAsync("EA_GetMainAccountDetails", new object[] {
+                        ACCID,
+                        NETWORKID,
+                        Country}, this.EA_GetMainAccountDetailsOperationCompleted, userState);
+        }
+        
+        private void OnEA_GetMainAccountDetailsOperationCompleted(object arg) {
+            if ((this.EA_GetMainAccountDetailsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.EA_GetMainAccountDetailsCompleted(this, new EA_GetMainAccountDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetAccountDetailsLBOS", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Xml.XmlNode GetAccountDetailsLBOS(string pMSISDN, string pIMSI, string pICCID) {
+            object[] results = this.Invoke("GetAccountDetailsLBOS", new object[] {
+                        pMSISDN,
+                        pIMSI,
+                        pICCID});
+            return ((System.Xml.XmlNode)(results[0]));
+        }
     }
 }

@@ -605,5 +605,29 @@ namespace WebApi.ScpWebReference {
             // outstanding at once.
             this.GetBundleSubs_Promo_AutoFlgMonthsActFLAGAsync(MSISDN, ServiceCode, NetworkID, pCountry, SpecialPromoCode, pAutoRenewalFlag, pPaymentMode, Months, actFlag, null);
         }
+        
+        /// <remarks/>
+        public void GetBundleSubs_Promo_AutoFlgMonthsActFLAGAsync(string MSISDN, string ServiceCode, string NetworkID, string pCountry, string SpecialPromoCode, string pAutoRenewalFlag, string pPaymentMode, string Months, string actFlag, object userState) {
+            if ((this.GetBundleSubs_Promo_AutoFlgMonthsActFLAGOperationCompleted == null)) {
+                this.GetBundleSubs_Promo_AutoFlgMonthsActFLAGOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetBundleSubs_Promo_AutoFlgMonthsActFLAGOperationCompleted);
+            }
+            this.InvokeAsync("GetBundleSubs_Promo_AutoFlgMonthsActFLAG", new object[] {
+                        MSISDN,
+                        ServiceCode,
+                        NetworkID,
+                        pCountry,
+                        SpecialPromoCode,
+                        pAutoRenewalFlag,
+                        pPaymentMode,
+                        Months,
+                        actFlag}, this.GetBundleSubs_Promo_AutoFlgMonthsActFLAGOperationCompleted, userState);
+        }
+        
+        private void OnGetBundleSubs_Promo_AutoFlgMonthsActFLAGOperationCompleted(object arg) {
+            if ((this.GetBundleSubs_Promo_AutoFlgMonthsActFLAGCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetBundleSubs_Promo_AutoFlgMonthsActFLAGCompleted(this, new GetBundleSubs_Promo_AutoFlgMonthsActFLAGCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

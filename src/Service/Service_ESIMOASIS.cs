@@ -48,8 +48,8 @@ namespace WebApi.Service
                             eSimResponse.ProfileType,
                             eSimResponse.Timestamp,
                             eSimResponse.NotificationPointId,
-                            Convert.ToString(eSimResponse.NotificationPointStatus),
-                            Convert.ToString(eSimResponse.resultData),
+                            eSimResponse.NotificationPointStatus?.Status,
+                            MSISDNMasterController.ObjectSerialize(eSimResponse.resultData),
                             "",
                             "API",
                             IpAddress
@@ -71,17 +71,15 @@ namespace WebApi.Service
                     ResponseCode = "1";
                     ResponseDescription = "Update status on DB response";
                 }
-                strResponse = "{Response: {ResponseCode:''" + ResponseCode + "'', ResponseDescription:''" + ResponseDescription + "''}}";
 
             }
             catch (Exception ex)
             {
-                // strResponse is assigned only inside the try block, so after an exception the
-                // caller gets an empty string and not these codes.
                 ResponseCode = "1";
                 ResponseDescription = "Update status on DB response";
                 Logger.LogInfoMessage("Service_ESIMOASIS  eSimStatusActivate Exception:" + ex.ToString());
             }
+            strResponse = "{Response: {ResponseCode:''" + ResponseCode + "'', ResponseDescription:''" + ResponseDescription + "''}}";
             Logger.LogInfoMessage("Service_ESIMOASIS  eSimStatusActivate- End");
             return strResponse;
         }

@@ -5,6 +5,7 @@ using System.Web;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using WebApi.ScpWebReference;
+using SCP = WebApi.ScpWebReference.Service;
 using WebApi.Models;
 
 /// <summary>
