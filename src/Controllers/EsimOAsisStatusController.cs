@@ -66,7 +66,7 @@ namespace WebApi.Controllers
                         GetAccountDetails(reqdata.ICCID, out DatabaseName);
                         if (!string.IsNullOrEmpty(DatabaseName))
                         {
-                            resp = UpdateOASISStatusDetails(reqdata.EID, reqdata.ICCID, reqdata.ProfileType, reqdata.NotificationPointId, reqdata.NotificationPointStatus.Status, reqdata.MNOID, reqdata.NotificationPointStatus.Status, reqdata.Timestamp, AID, simResponse, commandId, errorReason, DatabaseName);
+                            resp = UpdateOASISStatusDetails(reqdata.EID, reqdata.ICCID, reqdata.ProfileType, reqdata.NotificationPointId, reqdata.NotificationPointStatus.Status, reqdata.MNOID, errorReason, reqdata.Timestamp, AID, simResponse, commandId, errorReason, DatabaseName);
                             if (resp.ResponseCode == "0")
                             {
                                 strSuccessResponse = "{ \"header\":{\"functionExecutionStatus\":{\"status\":\"Executed-Success\"}}}";
@@ -89,7 +89,7 @@ namespace WebApi.Controllers
                     }
                     else
                     {
-                        resp = UpdateOASISStatusDetails(reqdata.EID, reqdata.ICCID, reqdata.ProfileType, reqdata.NotificationPointId, reqdata.NotificationPointStatus.Status, reqdata.MNOID, reqdata.NotificationPointStatus.Status, reqdata.Timestamp, AID, simResponse, commandId, errorReason, connStr);
+                        resp = UpdateOASISStatusDetails(reqdata.EID, reqdata.ICCID, reqdata.ProfileType, reqdata.NotificationPointId, reqdata.NotificationPointStatus.Status, reqdata.MNOID, errorReason, reqdata.Timestamp, AID, simResponse, commandId, errorReason, connStr);
                         if (resp.ResponseCode == "0")
                         {
                             strSuccessResponse = "{ \"header\":{\"functionExecutionStatus\":{\"status\":\"Executed-Success\"}}}";
@@ -114,6 +114,8 @@ namespace WebApi.Controllers
             catch (Exception ex)
             {
                 Logger.LogInfoMessage("[EsimOAsisStatus][UpdateOAsisESIMStatusDetails] Exception :" + ex.Message);
+                strErrorResponse = "{ \"header\":{\"functionExecutionStatus\":{\"status\":\"Failed\",\"statusCodeData\":{\"subjectCode\":\"8.9.5\",\"reasonCode\":\"3.3\",\"subjectIdentifier\":\"Event Record\",\"message\":\"Event Record failed\"}}}}";
+                httpMessageResponse = GetResponseMessage(strErrorResponse);
             }
             finally
             {
@@ -142,8 +144,8 @@ namespace WebApi.Controllers
             DataTable dt = new DataTable();
             try
             {
-                strParamList = new string[] { "@P_EID", "@P_ICCID", "@P_Profile_Type", "@P_Notification_PointID", "@P_Notification_Status", "@P_MNOID", "@P_Error_Desc", "@P_Created_By", "@P_OASIS_Creadted_Date", "@P_AID", "@P_SIM_Response"};
-                strParamValues = new string[] { EID, ICCID, Profile_Type, NotificationPointID, NotificationPointStatus, MNOID, ErrorDesc, "OASIS", OASIS_Creadted_Date, AID, Simresponse};
+                strParamList = new string[] { "@P_EID", "@P_ICCID", "@P_Profile_Type", "@P_Notification_PointID", "@P_Notification_Status", "@P_MNOID", "@P_Error_Desc", "@P_Created_By", "@P_OASIS_Creadted_Date", "@P_AID", "@P_SIM_Response", "@P_CommandId"};
+                strParamValues = new string[] { EID, ICCID, Profile_Type, NotificationPointID, NotificationPointStatus, MNOID, ErrorDesc, "OASIS", OASIS_Creadted_Date, AID, Simresponse, CommandId};
                 dt = ExecuteDataTable(strParamList, strParamValues, "CBOS_UPD_ESIM_OASIS_NOTIFY_SIM_STATUS", Connectionstring, false);
                 if (dt.Rows.Count > 0 && dt != null)
                 {

@@ -57,7 +57,7 @@ namespace WebApi.Controllers
             catch (Exception ex)
             {
                 Logger.LogInfoMessage("[Postident][RegistrationCaseDetails] Exception :" + ex.Message);
-                return Content(HttpStatusCode.NotFound, 404);
+                return Content(HttpStatusCode.InternalServerError, 500);
             }
             finally
             {
@@ -91,7 +91,7 @@ namespace WebApi.Controllers
                     resp.ResponseCode = "0";
                     resp.ResponseDescription = "Success";
                 }
-                else if (dt.Rows[0]["ERRCODE"].ToString().Equals("99"))
+                else if (dt.Rows.Count > 0 && dt.Rows[0]["ERRCODE"].ToString().Equals("99"))
                 {
                     resp.ResponseCode = "2";
                     resp.ResponseDescription = "ICCID Range already exists";
@@ -106,6 +106,7 @@ namespace WebApi.Controllers
             catch (Exception ex)
             {
                 Logger.LogErrorMessage("UpdatePostidentRegDetails Exception: " + ex.Message + " Stacktrace : " + ex.StackTrace.ToString());
+                throw ex;
             }
             finally
             {

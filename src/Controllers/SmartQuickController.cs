@@ -63,11 +63,12 @@ namespace WebApi.Controllers
 
                         if (orderstatus.ToString() == Constants._CBOS_SMART_QUICK_ORDER_COMPLETE_STATUS)
                         {
-                            if (!string.IsNullOrEmpty(body.data[0].novelties.novelty_name))
+                            string noveltyName = body.data != null ? body.data[0].novelties?.novelty_name : App_Code.Util.GetNodeValue(bodyxmlDoc, "novelty_name");
+                            if (!string.IsNullOrEmpty(noveltyName))
                             {
                                 //condition for delivery success & failed
-                                if (!Constants._CBOS_SMART_QUICK_ORDER_DELIVERY_SUCCESS_STATUS.Split(',').Contains(body.data[0].novelties.novelty_name))
-                                    orderstatus = body.data[0].current_status + "|" + body.data[0].novelties.novelty_name;
+                                if (!Constants._CBOS_SMART_QUICK_ORDER_DELIVERY_SUCCESS_STATUS.Split(',').Contains(noveltyName))
+                                    orderstatus = orderstatus + "|" + noveltyName;
                             }
                         }
 

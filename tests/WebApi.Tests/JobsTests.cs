@@ -109,17 +109,19 @@ namespace WebApi.Tests
         }
 
         [Fact]
-        public void EsimNotification_RecordsTheKnownEsimAndFailsTheUnknownOne()
+        public void EsimNotification_RecordsTheKnownEsimAndFailsTheUnknownOneOrOneWithoutStatus()
         {
             string iccid = NewId();
             Scalar(Constants._ConnectionString, "INSERT INTO ESIM (ICCID, EID) VALUES (@p0, 'E')", iccid);
 
             string known = Body(Post("/api/EsimOAsisStatus/UpdateOAsisESIMStatusDetails", Notification(iccid)));
             string unknown = Body(Post("/api/EsimOAsisStatus/UpdateOAsisESIMStatusDetails", Notification("none" + iccid)));
+            string noStatus = Body(Post("/api/EsimOAsisStatus/UpdateOAsisESIMStatusDetails", "{\"ICCID\":\"" + iccid + "\"}"));
 
             Assert.Contains(Success, known);
             Assert.Equal("A000", Scalar(Constants._ConnectionString, "SELECT AID FROM ESIM_OASIS_NOTIFY WHERE ICCID = @p0 AND NOTIFICATION_STATUS = 'Executed-Success'", iccid));
             Assert.Contains(Failed, unknown);
+            Assert.Contains(Failed, noStatus);
         }
 
         [Fact]
@@ -184,6 +186,18 @@ namespace WebApi.Tests
             Assert.Contains("\"ResponseCode\":\"0\"", delivered);
             Assert.Equal("Completed|Absent", Scalar(Constants._ConnectionString, "SELECT SIM_DELIVERY_STATUS FROM FREE_SIM_DESPATCH_STATUS_NOTIFY WHERE ORDER_ID = @p0 AND SIM_DELIVERY_DATE = '2026-12-02 08:30:00'", order));
             Assert.Equal("Completed", Scalar(Constants._ConnectionString, "SELECT SIM_DELIVERY_STATUS FROM FREE_SIM_DESPATCH_STATUS_NOTIFY WHERE ORDER_ID = @p0", order + "d"));
+        }
+
+        [Fact]
+        public void SmartQuickDelivery_DataThatIsNoList_RecordsTheStatusFromTheRawBody()
+        {
+            string order = NewId();
+            string json = Delivery(order, "Absent").Replace("\"data\":[", "\"data\":").Replace("}]}", "}}");
+
+            string answer = Body(Post("/api/SmartQuick/SmartQuickDelivaryStatusUpdate", json, "Event", "status_update", "apikey", "smartquick-key"));
+
+            Assert.Contains("\"ResponseCode\":\"0\"", answer);
+            Assert.Equal("Completed|Absent", Scalar(Constants._ConnectionString, "SELECT SIM_DELIVERY_STATUS FROM FREE_SIM_DESPATCH_STATUS_NOTIFY WHERE ORDER_ID = @p0", order));
         }
 
         [Fact]
