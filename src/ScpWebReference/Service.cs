@@ -1,892 +1,683 @@
-#pragma warning disable 1591
-
 namespace WebApi.ScpWebReference {
-    using System.Xml.Serialization;
-    using System.Web.Services.Protocols;
-    using System.Xml;
-    using System.ComponentModel;
-    using System.Threading;
     
     
-    /// <remarks/>
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="ServiceSoap", Namespace="http://tempuri.org/")]
     public partial class Service : System.Web.Services.Protocols.SoapHttpClientProtocol {
-
-        /// <remarks/>
-        public event UnBlockVouchersCompletedEventHandler UnBlockVouchersCompleted;
         
-        /// <remarks/>
-        public event UnSubscribeDataBundleCompletedEventHandler UnSubscribeDataBundleCompleted;
+        private System.Threading.SendOrPostCallback MANAGE_OUTSTANDING_POSTPAID_CHARGESOperationCompleted;
         
-        /// <remarks/>
-        public event UpdateCreditLimitCompletedEventHandler UpdateCreditLimitCompleted;
+        private System.Threading.SendOrPostCallback NotifyPostPaidCustomerAddressToRRBSOperationCompleted;
         
-        /// <remarks/>
-        public event ValidatePromoCodeCompletedEventHandler ValidatePromoCodeCompleted;
+        private System.Threading.SendOrPostCallback Create_PostpaidCustomerOperationCompleted;
         
-        /// <remarks/>
-        public event VoucherTopupCompletedEventHandler VoucherTopupCompleted;
+        private System.Threading.SendOrPostCallback Postpaid_SubscriberOfferingOperationCompleted;
         
-        /// <remarks/>
-        public event YourWorldMSISDNCompletedEventHandler YourWorldMSISDNCompleted;
-
-        /// <remarks/>
-        public event Generic_RRBSRequestCompletedEventHandler Generic_RRBSRequestCompleted;
+        private System.Threading.SendOrPostCallback GenericRequestToMediaGatewayOperationCompleted;
         
-        /// <remarks/>
-        public event Generic_BundleTopupRequestCompletedEventHandler Generic_BundleTopupRequestCompleted;
+        private System.Threading.SendOrPostCallback OrderStatusChangeOperationCompleted;
         
-        /// <remarks/>
-        public event Generic_TopupRequestCompletedEventHandler Generic_TopupRequestCompleted;
+        private System.Threading.SendOrPostCallback ModifyPostpaidAccountPropertiesOperationCompleted;
         
-        /// <remarks/>
-        public event Generic_GetDetailsCompletedEventHandler Generic_GetDetailsCompleted;
+        private System.Threading.SendOrPostCallback PAYMENT_ACKNOWLEDGEMENTOperationCompleted;
         
-        /// <remarks/>
-        public event Generic_QueryBundleCompletedEventHandler Generic_QueryBundleCompleted;
-
-        /// <remarks/>
-        public event Request_To_RRBSCompletedEventHandler Request_To_RRBSCompleted;
+        private System.Threading.SendOrPostCallback UPDATE_POSTPAID_CUSTOMER_REGOperationCompleted;
         
-        /// <remarks/>
-        public event CBSCompletedEventHandler CBSCompleted;
+        private System.Threading.SendOrPostCallback EXGWSubscriberIdleToActiveOperationCompleted;
         
-        /// <remarks/>
-        public event VMSCompletedEventHandler VMSCompleted;
+        private System.Threading.SendOrPostCallback EXGWUpdateMvnoDetailsOperationCompleted;
         
-        /// <remarks/>
-        public event IVRCompletedEventHandler IVRCompleted;
+        private System.Threading.SendOrPostCallback GET_MANAGE_SUBS_PROMOTIONSOperationCompleted;
         
-        /// <remarks/>
-        public event USSDCompletedEventHandler USSDCompleted;
+        private System.Threading.SendOrPostCallback GETPROMOTIONSLISTOperationCompleted;
         
-        /// <remarks/>
-        public event SMS_TOPUPCompletedEventHandler SMS_TOPUPCompleted;
+        private System.Threading.SendOrPostCallback AllowanceFreezedetailsOperationCompleted;
         
-        /// <remarks/>
-        public event MHACompletedEventHandler MHACompleted;
+        private System.Threading.SendOrPostCallback NotifyReferalCodeDetailsToRRBSOperationCompleted;
         
-        /// <remarks/>
-        public event MO_ROAMING_SMSCompletedEventHandler MO_ROAMING_SMSCompleted;
+        private System.Threading.SendOrPostCallback Bill_Shock_Fraud_CustOperationCompleted;
         
-        /// <remarks/>
-        public event MT_ROAMING_SMSCompletedEventHandler MT_ROAMING_SMSCompleted;
+        private System.Threading.SendOrPostCallback UpdatePostpaidContractFileBNOperationCompleted;
         
-        /// <remarks/>
-        public event MO_SMSCompletedEventHandler MO_SMSCompleted;
+        private System.Threading.SendOrPostCallback PreRegisterBundleDetailsToEXGWOperationCompleted;
         
-        /// <remarks/>
-        public event MT_SMSCompletedEventHandler MT_SMSCompleted;
+        private System.Threading.SendOrPostCallback NotifyTopupBundleOperationCompleted;
         
-        /// <remarks/>
-        public event MO_ROAMING_CALLCompletedEventHandler MO_ROAMING_CALLCompleted;
+        private System.Threading.SendOrPostCallback SpeacialBundleTopUPToEXGWOperationCompleted;
         
-        /// <remarks/>
-        public event MT_ROAMING_CALLCompletedEventHandler MT_ROAMING_CALLCompleted;
+        private System.Threading.SendOrPostCallback CancelBundleRequestForRefundOperationCompleted;
         
-        /// <remarks/>
-        public event MO_CALLCompletedEventHandler MO_CALLCompleted;
+        private System.Threading.SendOrPostCallback CancelTopupRequestForRefundOperationCompleted;
         
-        /// <remarks/>
-        public event MT_CALLCompletedEventHandler MT_CALLCompleted;
+        private System.Threading.SendOrPostCallback CancelReserveBundleRequestForRefundOperationCompleted;
         
-        /// <remarks/>
-        public event MCACompletedEventHandler MCACompleted;
+        private System.Threading.SendOrPostCallback GET_TRANSACTION_HISTORYOperationCompleted;
         
-        /// <remarks/>
-        public event CRBTCompletedEventHandler CRBTCompleted;
+        private System.Threading.SendOrPostCallback GET_CUSTOMER_ACCOUNT_INFOOperationCompleted;
         
-        /// <remarks/>
-        public event GPRSCompletedEventHandler GPRSCompleted;
+        private System.Threading.SendOrPostCallback SpecialTopupwithPaymentModeAndPromoCodeTAXVATDiscountandActionFlagOperationCompleted;
         
-        /// <remarks/>
-        public event GPRSROMCompletedEventHandler GPRSROMCompleted;
+        private System.Threading.SendOrPostCallback SpecialTopupwithIMSIPaymentModeAndPromoCodeTAXVATOperationCompleted;
         
-        /// <remarks/>
-        public event TOPUP_EnableDisableCompletedEventHandler TOPUP_EnableDisableCompleted;
+        private System.Threading.SendOrPostCallback SpecialTopupwithIMSIPaymentModeAndPromoCodeTAXVATDiscountOperationCompleted;
         
-        /// <remarks/>
-        public event PREMIUM_SERVICECompletedEventHandler PREMIUM_SERVICECompleted;
+        private System.Threading.SendOrPostCallback SpecialTopupwithIMSIPaymentModeAndPromoCodeTAXVATDiscount_TAXATIONOperationCompleted;
         
-        /// <remarks/>
-        public event ServiceEnableDisableCompletedEventHandler ServiceEnableDisableCompleted;
+        private System.Threading.SendOrPostCallback SwapMsisdnOperationCompleted;
         
-        /// <remarks/>
-        public event ManageVASBundleCompletedEventHandler ManageVASBundleCompleted;
+        private System.Threading.SendOrPostCallback SwapMsisdn_DNAOperationCompleted;
         
-        /// <remarks/>
-        public event MapDiscountToMSISDNCompletedEventHandler MapDiscountToMSISDNCompleted;
+        private System.Threading.SendOrPostCallback SwapIMSIOperationCompleted;
         
-        /// <remarks/>
-        public event ManageAutoTopupCompletedEventHandler ManageAutoTopupCompleted;
+        private System.Threading.SendOrPostCallback StaffBundleTopupOperationCompleted;
         
-        /// <remarks/>
-        public event ServiceStatusCompletedEventHandler ServiceStatusCompleted;
+        private System.Threading.SendOrPostCallback SpeTopupOBAAmountOperationCompleted;
         
-        /// <remarks/>
-        public event ManageRoamingThresholdCompletedEventHandler ManageRoamingThresholdCompleted;
+        private System.Threading.SendOrPostCallback SpeTopupOBAAmountwithActionFlagOperationCompleted;
         
-        /// <remarks/>
-        public event RestoreBundleCompletedEventHandler RestoreBundleCompleted;
-
-        /// <remarks/>
-        public event FamilyBundleTopupCompletedEventHandler FamilyBundleTopupCompleted;
+        private System.Threading.SendOrPostCallback TopupOperationCompleted;
         
-        /// <remarks/>
-        public event GetChildDetailsCompletedEventHandler GetChildDetailsCompleted;
+        private System.Threading.SendOrPostCallback TopupWithTransactionIDOperationCompleted;
         
-        /// <remarks/>
-        public event GetFamilyDetailsCompletedEventHandler GetFamilyDetailsCompleted;
+        private System.Threading.SendOrPostCallback TopupWithRedemptionOperationCompleted;
         
-        /// <remarks/>
-        public event GetParentDetailCompletedEventHandler GetParentDetailCompleted;
-
-        /// <remarks/>
-        public event BundleTopupPromoDiscTaxOBAVATDiscount_TAXATION_FEECompletedEventHandler BundleTopupPromoDiscTaxOBAVATDiscount_TAXATION_FEECompleted;
+        private System.Threading.SendOrPostCallback UnBlockSubcriberOperationCompleted;
         
-        /// <remarks/>
-        public event BundleTopup_TAXATION_FEECompletedEventHandler BundleTopup_TAXATION_FEECompleted;
+        private System.Threading.SendOrPostCallback UnBlockVouchersOperationCompleted;
         
-        /// <remarks/>
-        public event SpecialTopupwithIMSIPaymentModeAndPromoCodeTAXVATDiscount_TAXATION_FEECompletedEventHandler SpecialTopupwithIMSIPaymentModeAndPromoCodeTAXVATDiscount_TAXATION_FEECompleted;
+        private System.Threading.SendOrPostCallback UnSubscribeDataBundleOperationCompleted;
         
-        /// <remarks/>
-        public event Get_Subscriber_LifeCycle_Profile_InfoCompletedEventHandler Get_Subscriber_LifeCycle_Profile_InfoCompleted;
+        private System.Threading.SendOrPostCallback UpdateCreditLimitOperationCompleted;
         
-        /// <remarks/>
-        public event UpdateSubscriberProfileCompletedEventHandler UpdateSubscriberProfileCompleted;
+        private System.Threading.SendOrPostCallback ValidatePromoCodeOperationCompleted;
         
-        /// <remarks/>
-        public event Change_Subscriber_LifeCycle_StatusCompletedEventHandler Change_Subscriber_LifeCycle_StatusCompleted;
+        private System.Threading.SendOrPostCallback VoucherTopupOperationCompleted;
         
-        /// <remarks/>
-        public event Change_Subscriber_LifeCycle_Status1CompletedEventHandler Change_Subscriber_LifeCycle_Status1Completed;
+        private System.Threading.SendOrPostCallback YourWorldMSISDNOperationCompleted;
         
-        /// <remarks/>
-        public event SUBSCRIBE_OFFERINGCompletedEventHandler SUBSCRIBE_OFFERINGCompleted;
+        private System.Threading.SendOrPostCallback Generic_RRBSRequestOperationCompleted;
         
-        /// <remarks/>
-        public event QUERY_OFFERING_SUBSCRIPTIONCompletedEventHandler QUERY_OFFERING_SUBSCRIPTIONCompleted;
+        private System.Threading.SendOrPostCallback Generic_BundleTopupRequestOperationCompleted;
         
-        /// <remarks/>
-        public event WIFI_ADDRESSCompletedEventHandler WIFI_ADDRESSCompleted;
+        private System.Threading.SendOrPostCallback Generic_TopupRequestOperationCompleted;
         
-        /// <remarks/>
-        public event GET_OFFERING_LISTCompletedEventHandler GET_OFFERING_LISTCompleted;
+        private System.Threading.SendOrPostCallback Generic_GetDetailsOperationCompleted;
         
-        /// <remarks/>
-        public event WIFISERVICE_AUTORENEWALCompletedEventHandler WIFISERVICE_AUTORENEWALCompleted;
+        private System.Threading.SendOrPostCallback Generic_QueryBundleOperationCompleted;
         
-        /// <remarks/>
-        public event IPADDRESS_AUTORENEWALCompletedEventHandler IPADDRESS_AUTORENEWALCompleted;
+        private System.Threading.SendOrPostCallback Request_To_RRBSOperationCompleted;
         
-        /// <remarks/>
-        public event SmsMarketingCompletedEventHandler SmsMarketingCompleted;
+        private System.Threading.SendOrPostCallback CBSOperationCompleted;
         
-        /// <remarks/>
-        public event CheckTopUpEligibilityCompletedEventHandler CheckTopUpEligibilityCompleted;
+        private System.Threading.SendOrPostCallback VMSOperationCompleted;
         
-        /// <remarks/>
-        public event CheckSubsAccountActCompletedEventHandler CheckSubsAccountActCompleted;
+        private System.Threading.SendOrPostCallback IVROperationCompleted;
         
-        /// <remarks/>
-        public event ManageCampaignDetailsCompletedEventHandler ManageCampaignDetailsCompleted;
-
-        /// <remarks/>
-        public event Request_To_RRBSITGPORTCompletedEventHandler Request_To_RRBSITGPORTCompleted;
+        private System.Threading.SendOrPostCallback USSDOperationCompleted;
         
-        /// <remarks/>
-        public event CHANGE_SIM_STATUSCompletedEventHandler CHANGE_SIM_STATUSCompleted;
+        private System.Threading.SendOrPostCallback SMS_TOPUPOperationCompleted;
         
-        /// <remarks/>
-        public event GetTopupBundleCounterDetailsCompletedEventHandler GetTopupBundleCounterDetailsCompleted;
+        private System.Threading.SendOrPostCallback MHAOperationCompleted;
         
-        /// <remarks/>
-        public event RENEWAL_PAYMENT_INFOCompletedEventHandler RENEWAL_PAYMENT_INFOCompleted;
+        private System.Threading.SendOrPostCallback MO_ROAMING_SMSOperationCompleted;
         
-        /// <remarks/>
-        public event MANAGE_TOPUP_FAILED_INFOCompletedEventHandler MANAGE_TOPUP_FAILED_INFOCompleted;
-
-        /// <remarks/>
-        public event GetAccountDetailsLBOSCompletedEventHandler GetAccountDetailsLBOSCompleted;
+        private System.Threading.SendOrPostCallback MT_ROAMING_SMSOperationCompleted;
         
-        /// <remarks/>
-        public event GetAccountDetailsCompletedEventHandler GetAccountDetailsCompleted;
+        private System.Threading.SendOrPostCallback MO_SMSOperationCompleted;
         
-        /// <remarks/>
-        public event GetAccountDetailsWithBundleTopupCompletedEventHandler GetAccountDetailsWithBundleTopupCompleted;
+        private System.Threading.SendOrPostCallback MT_SMSOperationCompleted;
         
-        /// <remarks/>
-        public event GetAccountDetails1CompletedEventHandler GetAccountDetails1Completed;
+        private System.Threading.SendOrPostCallback MO_ROAMING_CALLOperationCompleted;
         
-        /// <remarks/>
-        public event GetFreeAccountBalanceCompletedEventHandler GetFreeAccountBalanceCompleted;
+        private System.Threading.SendOrPostCallback MT_ROAMING_CALLOperationCompleted;
         
-        /// <remarks/>
-        public event GetFreeAccountBalance1CompletedEventHandler GetFreeAccountBalance1Completed;
+        private System.Threading.SendOrPostCallback MO_CALLOperationCompleted;
         
-        /// <remarks/>
-        public event GetVoucherProfileDetailsCompletedEventHandler GetVoucherProfileDetailsCompleted;
+        private System.Threading.SendOrPostCallback MT_CALLOperationCompleted;
         
-        /// <remarks/>
-        public event GetSpecialDiscountDetailsCompletedEventHandler GetSpecialDiscountDetailsCompleted;
+        private System.Threading.SendOrPostCallback MCAOperationCompleted;
         
-        /// <remarks/>
-        public event GetSpecialDiscountAmountCompletedEventHandler GetSpecialDiscountAmountCompleted;
-
-        /// <remarks/>
-        public event GetBatchDetailsCompletedEventHandler GetBatchDetailsCompleted;
+        private System.Threading.SendOrPostCallback CRBTOperationCompleted;
         
-        /// <remarks/>
-        public event GetVoucherDetailsCompletedEventHandler GetVoucherDetailsCompleted;
-
-        /// <remarks/>
-        public event GetBundleFriendCompletedEventHandler GetBundleFriendCompleted;
+        private System.Threading.SendOrPostCallback GPRSOperationCompleted;
         
-        /// <remarks/>
-        public event GetSpecialBundleFriendCompletedEventHandler GetSpecialBundleFriendCompleted;
-
-        /// <remarks/>
-        public event GetBundleDetailsCompletedEventHandler GetBundleDetailsCompleted;
+        private System.Threading.SendOrPostCallback GPRSROMOperationCompleted;
         
-        /// <remarks/>
-        public event GetBundleSubscriptionCompletedEventHandler GetBundleSubscriptionCompleted;
+        private System.Threading.SendOrPostCallback TOPUP_EnableDisableOperationCompleted;
         
-        /// <remarks/>
-        public event GetBundleSubscriptionWithClientIDandAmountINDCompletedEventHandler GetBundleSubscriptionWithClientIDandAmountINDCompleted;
+        private System.Threading.SendOrPostCallback PREMIUM_SERVICEOperationCompleted;
         
-        /// <remarks/>
-        public event GetBundleSubscriptionWithSpecialPromoCodeCompletedEventHandler GetBundleSubscriptionWithSpecialPromoCodeCompleted;
+        private System.Threading.SendOrPostCallback ServiceEnableDisableOperationCompleted;
         
-        /// <remarks/>
-        public event GetBundleSubscriptionWithSpecialPromoCodeMonthsCompletedEventHandler GetBundleSubscriptionWithSpecialPromoCodeMonthsCompleted;
+        private System.Threading.SendOrPostCallback ManageVASBundleOperationCompleted;
         
-        /// <remarks/>
-        public event GetBundleSubscriptionWithSpecialPromoCodeMonthsCliIndCompletedEventHandler GetBundleSubscriptionWithSpecialPromoCodeMonthsCliIndCompleted;
+        private System.Threading.SendOrPostCallback MapDiscountToMSISDNOperationCompleted;
         
-        /// <remarks/>
-        public event GetBundleSubscription_CategorizedCompletedEventHandler GetBundleSubscription_CategorizedCompleted;
+        private System.Threading.SendOrPostCallback ManageAutoTopupOperationCompleted;
         
-        /// <remarks/>
-        public event QueryBundleSubscriptionCompletedEventHandler QueryBundleSubscriptionCompleted;
+        private System.Threading.SendOrPostCallback ServiceStatusOperationCompleted;
         
-        /// <remarks/>
-        public event GetBundleSubs_Promo_AutoFlgCompletedEventHandler GetBundleSubs_Promo_AutoFlgCompleted;
+        private System.Threading.SendOrPostCallback ManageRoamingThresholdOperationCompleted;
         
-        /// <remarks/>
-        public event GetBundleSubs_Promo_AutoFlgMonthsCompletedEventHandler GetBundleSubs_Promo_AutoFlgMonthsCompleted;
+        private System.Threading.SendOrPostCallback RestoreBundleOperationCompleted;
         
-        /// <remarks/>
-        public event GetBundleSubscription1CompletedEventHandler GetBundleSubscription1Completed;
+        private System.Threading.SendOrPostCallback FamilyBundleTopupOperationCompleted;
         
-        /// <remarks/>
-        public event GetBundleSubscriptionMonthsCompletedEventHandler GetBundleSubscriptionMonthsCompleted;
+        private System.Threading.SendOrPostCallback GetChildDetailsOperationCompleted;
         
-        /// <remarks/>
-        public event GetBundleSubs_Promo_AutoFlgMonthsActFLAGCompletedEventHandler GetBundleSubs_Promo_AutoFlgMonthsActFLAGCompleted;
+        private System.Threading.SendOrPostCallback GetFamilyDetailsOperationCompleted;
         
-        /// <remarks/>
-        public event GetPlanDetailsCompletedEventHandler GetPlanDetailsCompleted;
+        private System.Threading.SendOrPostCallback GetParentDetailOperationCompleted;
         
-        /// <remarks/>
-        public event GetVASBundleDetailsCompletedEventHandler GetVASBundleDetailsCompleted;
+        private System.Threading.SendOrPostCallback BundleTopupPromoDiscTaxOBAVATDiscount_TAXATION_FEEOperationCompleted;
         
-        /// <remarks/>
-        public event GetBundleDetailsWithDATACompletedEventHandler GetBundleDetailsWithDATACompleted;
+        private System.Threading.SendOrPostCallback BundleTopup_TAXATION_FEEOperationCompleted;
         
-        /// <remarks/>
-        public event GetBundleDetailsWithDATAClientIDCompletedEventHandler GetBundleDetailsWithDATAClientIDCompleted;
-
-        /// <remarks/>
-        public event GetFirstNCallDetailsCompletedEventHandler GetFirstNCallDetailsCompleted;
+        private System.Threading.SendOrPostCallback SpecialTopupwithIMSIPaymentModeAndPromoCodeTAXVATDiscount_TAXATION_FEEOperationCompleted;
         
-        /// <remarks/>
-        public event GetPromotionDetailsCompletedEventHandler GetPromotionDetailsCompleted;
-
-        /// <remarks/>
-        public event GetAccumulatedRewardPointsCompletedEventHandler GetAccumulatedRewardPointsCompleted;
+        private System.Threading.SendOrPostCallback Get_Subscriber_LifeCycle_Profile_InfoOperationCompleted;
         
-        /// <remarks/>
-        public event GetRewardPointProductListCompletedEventHandler GetRewardPointProductListCompleted;
+        private System.Threading.SendOrPostCallback UpdateSubscriberProfileOperationCompleted;
         
-        /// <remarks/>
-        public event GetSubscriptionInfoCompletedEventHandler GetSubscriptionInfoCompleted;
+        private System.Threading.SendOrPostCallback Change_Subscriber_LifeCycle_StatusOperationCompleted;
         
-        /// <remarks/>
-        public event GetSubscriberSpeedTemplateCompletedEventHandler GetSubscriberSpeedTemplateCompleted;
+        private System.Threading.SendOrPostCallback Change_Subscriber_LifeCycle_Status1OperationCompleted;
         
-        /// <remarks/>
-        public event GenericXMLMethodCompletedEventHandler GenericXMLMethodCompleted;
+        private System.Threading.SendOrPostCallback SUBSCRIBE_OFFERINGOperationCompleted;
         
-        /// <remarks/>
-        public event GetVoucherPinDetailsCompletedEventHandler GetVoucherPinDetailsCompleted;
+        private System.Threading.SendOrPostCallback QUERY_OFFERING_SUBSCRIPTIONOperationCompleted;
         
-        /// <remarks/>
-        public event GetBundleCostCompletedEventHandler GetBundleCostCompleted;
+        private System.Threading.SendOrPostCallback WIFI_ADDRESSOperationCompleted;
         
-        /// <remarks/>
-        public event ListSubscribersCompletedEventHandler ListSubscribersCompleted;
+        private System.Threading.SendOrPostCallback GET_OFFERING_LISTOperationCompleted;
         
-        /// <remarks/>
-        public event ListAppliedPromoDetailsCompletedEventHandler ListAppliedPromoDetailsCompleted;
-
-        /// <remarks/>
-        public event ModifyTransactionPinCompletedEventHandler ModifyTransactionPinCompleted;
+        private System.Threading.SendOrPostCallback WIFISERVICE_AUTORENEWALOperationCompleted;
         
-        /// <remarks/>
-        public event ManageBundleFriendsCompletedEventHandler ManageBundleFriendsCompleted;
+        private System.Threading.SendOrPostCallback IPADDRESS_AUTORENEWALOperationCompleted;
         
-        /// <remarks/>
-        public event ManageBundleFriendswithPayAsYouGoCompletedEventHandler ManageBundleFriendswithPayAsYouGoCompleted;
+        private System.Threading.SendOrPostCallback SmsMarketingOperationCompleted;
         
-        /// <remarks/>
-        public event ModifyBundleAllowanceCompletedEventHandler ModifyBundleAllowanceCompleted;
+        private System.Threading.SendOrPostCallback CheckTopUpEligibilityOperationCompleted;
         
-        /// <remarks/>
-        public event ModifyBundleChargeModeCompletedEventHandler ModifyBundleChargeModeCompleted;
+        private System.Threading.SendOrPostCallback CheckSubsAccountActOperationCompleted;
         
-        /// <remarks/>
-        public event ManageDataThresholdsCompletedEventHandler ManageDataThresholdsCompleted;
+        private System.Threading.SendOrPostCallback ManageCampaignDetailsOperationCompleted;
         
-        /// <remarks/>
-        public event ModifyBundlePropertiesCompletedEventHandler ModifyBundlePropertiesCompleted;
+        private System.Threading.SendOrPostCallback Request_To_RRBSITGPORTOperationCompleted;
         
-        /// <remarks/>
-        public event ModifyOBACreditCompletedEventHandler ModifyOBACreditCompleted;
+        private System.Threading.SendOrPostCallback CHANGE_SIM_STATUSOperationCompleted;
         
-        /// <remarks/>
-        public event ModifyOBACredit1CompletedEventHandler ModifyOBACredit1Completed;
+        private System.Threading.SendOrPostCallback GetTopupBundleCounterDetailsOperationCompleted;
         
-        /// <remarks/>
-        public event GetTorrivoHomePinCompletedEventHandler GetTorrivoHomePinCompleted;
+        private System.Threading.SendOrPostCallback RENEWAL_PAYMENT_INFOOperationCompleted;
         
-        /// <remarks/>
-        public event GetNonTorrivoHomePinCompletedEventHandler GetNonTorrivoHomePinCompleted;
+        private System.Threading.SendOrPostCallback MANAGE_TOPUP_FAILED_INFOOperationCompleted;
         
-        /// <remarks/>
-        public event MHA_GetAccountDetailsCompletedEventHandler MHA_GetAccountDetailsCompleted;
+        private System.Threading.SendOrPostCallback GetAccountDetailsLBOSOperationCompleted;
         
-        /// <remarks/>
-        public event MHA_SpeedListInsertCompletedEventHandler MHA_SpeedListInsertCompleted;
+        private System.Threading.SendOrPostCallback GetAccountDetailsOperationCompleted;
         
-        /// <remarks/>
-        public event MHA_SpeedListModifyCompletedEventHandler MHA_SpeedListModifyCompleted;
+        private System.Threading.SendOrPostCallback GetAccountDetailsWithBundleTopupOperationCompleted;
         
-        /// <remarks/>
-        public event MHA_SpeedListDeleteCompletedEventHandler MHA_SpeedListDeleteCompleted;
+        private System.Threading.SendOrPostCallback GetAccountDetails1OperationCompleted;
         
-        /// <remarks/>
-        public event MHA_SpeedListGetAccountDetailsCompletedEventHandler MHA_SpeedListGetAccountDetailsCompleted;
+        private System.Threading.SendOrPostCallback GetFreeAccountBalanceOperationCompleted;
         
-        /// <remarks/>
-        public event MHA_CLIInsertMappingCompletedEventHandler MHA_CLIInsertMappingCompleted;
+        private System.Threading.SendOrPostCallback GetFreeAccountBalance1OperationCompleted;
         
-        /// <remarks/>
-        public event MHA_CLICheckMappingCompletedEventHandler MHA_CLICheckMappingCompleted;
+        private System.Threading.SendOrPostCallback GetVoucherProfileDetailsOperationCompleted;
         
-        /// <remarks/>
-        public event MHA_CLIDeleteMappingCompletedEventHandler MHA_CLIDeleteMappingCompleted;
+        private System.Threading.SendOrPostCallback GetSpecialDiscountDetailsOperationCompleted;
         
-        /// <remarks/>
-        public event MHA_CLIGetAccountDetailsCompletedEventHandler MHA_CLIGetAccountDetailsCompleted;
-
-        /// <remarks/>
-        public event OBADeductionStatusCompletedEventHandler OBADeductionStatusCompleted;
+        private System.Threading.SendOrPostCallback GetSpecialDiscountAmountOperationCompleted;
         
-        /// <remarks/>
-        public event PromotionSubscriptionCompletedEventHandler PromotionSubscriptionCompleted;
+        private System.Threading.SendOrPostCallback GetBatchDetailsOperationCompleted;
         
-        /// <remarks/>
-        public event QueryDataThresholdsCompletedEventHandler QueryDataThresholdsCompleted;
+        private System.Threading.SendOrPostCallback GetVoucherDetailsOperationCompleted;
         
-        /// <remarks/>
-        public event ReleaseBlackListCompletedEventHandler ReleaseBlackListCompleted;
+        private System.Threading.SendOrPostCallback GetBundleFriendOperationCompleted;
         
-        /// <remarks/>
-        public event RefundBundleTopupCompletedEventHandler RefundBundleTopupCompleted;
+        private System.Threading.SendOrPostCallback GetSpecialBundleFriendOperationCompleted;
         
-        /// <remarks/>
-        public event RefundBundleTopupWithForcibleBundleCancellationCompletedEventHandler RefundBundleTopupWithForcibleBundleCancellationCompleted;
+        private System.Threading.SendOrPostCallback GetBundleDetailsOperationCompleted;
         
-        /// <remarks/>
-        public event RefundBundleTopup1CompletedEventHandler RefundBundleTopup1Completed;
+        private System.Threading.SendOrPostCallback GetBundleSubscriptionOperationCompleted;
         
-        /// <remarks/>
-        public event RefundBundleTopup2CompletedEventHandler RefundBundleTopup2Completed;
+        private System.Threading.SendOrPostCallback GetBundleSubscriptionWithClientIDandAmountINDOperationCompleted;
         
-        /// <remarks/>
-        public event RevertPromoCodeCompletedEventHandler RevertPromoCodeCompleted;
-
-        /// <remarks/>
-        public event SpecialTopupCompletedEventHandler SpecialTopupCompleted;
+        private System.Threading.SendOrPostCallback GetBundleSubscriptionWithSpecialPromoCodeOperationCompleted;
         
-        /// <remarks/>
-        public event SpecialTopup1CompletedEventHandler SpecialTopup1Completed;
+        private System.Threading.SendOrPostCallback GetBundleSubscriptionWithSpecialPromoCodeMonthsOperationCompleted;
         
-        /// <remarks/>
-        public event SpecialTopup2CompletedEventHandler SpecialTopup2Completed;
+        private System.Threading.SendOrPostCallback GetBundleSubscriptionWithSpecialPromoCodeMonthsCliIndOperationCompleted;
         
-        /// <remarks/>
-        public event SpecialTopupwithIMSICompletedEventHandler SpecialTopupwithIMSICompleted;
-
-        /// <remarks/>
-        public event SpecialTopupwithPaymentModeCompletedEventHandler SpecialTopupwithPaymentModeCompleted;
+        private System.Threading.SendOrPostCallback GetBundleSubscription_CategorizedOperationCompleted;
         
-        /// <remarks/>
-        public event SpecialTopupwithPaymentMode1CompletedEventHandler SpecialTopupwithPaymentMode1Completed;
+        private System.Threading.SendOrPostCallback QueryBundleSubscriptionOperationCompleted;
         
-        /// <remarks/>
-        public event SpecialTopupwithPaymentMode2CompletedEventHandler SpecialTopupwithPaymentMode2Completed;
-
-        /// <remarks/>
-        public event SpecialTopupwithIMSIPaymentModeCompletedEventHandler SpecialTopupwithIMSIPaymentModeCompleted;
+        private System.Threading.SendOrPostCallback GetBundleSubs_Promo_AutoFlgOperationCompleted;
         
-        /// <remarks/>
-        public event SpecialTopupwithIMSIPaymentModeClientIDCompletedEventHandler SpecialTopupwithIMSIPaymentModeClientIDCompleted;
+        private System.Threading.SendOrPostCallback GetBundleSubs_Promo_AutoFlgMonthsOperationCompleted;
         
-        /// <remarks/>
-        public event SpecialTopupwithPaymentModeAndPromoCodeCompletedEventHandler SpecialTopupwithPaymentModeAndPromoCodeCompleted;
+        private System.Threading.SendOrPostCallback GetBundleSubscription1OperationCompleted;
         
-        /// <remarks/>
-        public event SpecialTopupwithIMSIPaymentModeAndPromoCodeCompletedEventHandler SpecialTopupwithIMSIPaymentModeAndPromoCodeCompleted;
+        private System.Threading.SendOrPostCallback GetBundleSubscriptionMonthsOperationCompleted;
         
-        /// <remarks/>
-        public event SpecialTopupwithPaymentModeAndPromoCodeWithTAXCompletedEventHandler SpecialTopupwithPaymentModeAndPromoCodeWithTAXCompleted;
+        private System.Threading.SendOrPostCallback GetBundleSubs_Promo_AutoFlgMonthsActFLAGOperationCompleted;
         
-        /// <remarks/>
-        public event SpecialTopupwithIMSIPaymentModeAndPromoCodeWithTAXCompletedEventHandler SpecialTopupwithIMSIPaymentModeAndPromoCodeWithTAXCompleted;
+        private System.Threading.SendOrPostCallback GetPlanDetailsOperationCompleted;
         
-        /// <remarks/>
-        public event SpecialTopupwithPaymentModeAndPromoCodeTAXVATCompletedEventHandler SpecialTopupwithPaymentModeAndPromoCodeTAXVATCompleted;
+        private System.Threading.SendOrPostCallback GetVASBundleDetailsOperationCompleted;
         
-        /// <remarks/>
-        public event SpecialTopupwithPaymentModeAndPromoCodeTAXVATDiscountCompletedEventHandler SpecialTopupwithPaymentModeAndPromoCodeTAXVATDiscountCompleted;
+        private System.Threading.SendOrPostCallback GetBundleDetailsWithDATAOperationCompleted;
         
-        /// <remarks/>
-        public event AttivateSubcriberCompletedEventHandler AttivateSubcriberCompleted;
+        private System.Threading.SendOrPostCallback GetBundleDetailsWithDATAClientIDOperationCompleted;
         
-        /// <remarks/>
-        public event ApplyPromotionLinkCompletedEventHandler ApplyPromotionLinkCompleted;
+        private System.Threading.SendOrPostCallback GetFirstNCallDetailsOperationCompleted;
         
-        /// <remarks/>
-        public event AddRewardPointsCompletedEventHandler AddRewardPointsCompleted;
+        private System.Threading.SendOrPostCallback GetPromotionDetailsOperationCompleted;
         
-        /// <remarks/>
-        public event BlockSubcriberCompletedEventHandler BlockSubcriberCompleted;
+        private System.Threading.SendOrPostCallback GetAccumulatedRewardPointsOperationCompleted;
         
-        /// <remarks/>
-        public event BlockVouchersCompletedEventHandler BlockVouchersCompleted;
+        private System.Threading.SendOrPostCallback GetRewardPointProductListOperationCompleted;
         
-        /// <remarks/>
-        public event BundleTopupCompletedEventHandler BundleTopupCompleted;
+        private System.Threading.SendOrPostCallback GetSubscriptionInfoOperationCompleted;
         
-        /// <remarks/>
-        public event BundleTopup1CompletedEventHandler BundleTopup1Completed;
+        private System.Threading.SendOrPostCallback GetSubscriberSpeedTemplateOperationCompleted;
         
-        /// <remarks/>
-        public event BundleTopup2CompletedEventHandler BundleTopup2Completed;
+        private System.Threading.SendOrPostCallback GenericXMLMethodOperationCompleted;
         
-        /// <remarks/>
-        public event BundleTopup3CompletedEventHandler BundleTopup3Completed;
+        private System.Threading.SendOrPostCallback GetVoucherPinDetailsOperationCompleted;
         
-        /// <remarks/>
-        public event BundleTopup4CompletedEventHandler BundleTopup4Completed;
+        private System.Threading.SendOrPostCallback GetBundleCostOperationCompleted;
         
-        /// <remarks/>
-        public event BundleTopup5CompletedEventHandler BundleTopup5Completed;
+        private System.Threading.SendOrPostCallback ListSubscribersOperationCompleted;
         
-        /// <remarks/>
-        public event BundleTopup6CompletedEventHandler BundleTopup6Completed;
+        private System.Threading.SendOrPostCallback ListAppliedPromoDetailsOperationCompleted;
         
-        /// <remarks/>
-        public event BundleTopupWithPromoAndDiscountCompletedEventHandler BundleTopupWithPromoAndDiscountCompleted;
+        private System.Threading.SendOrPostCallback ModifyTransactionPinOperationCompleted;
         
-        /// <remarks/>
-        public event BundleTopupWithPromoAndDiscountMonthsCompletedEventHandler BundleTopupWithPromoAndDiscountMonthsCompleted;
+        private System.Threading.SendOrPostCallback ManageBundleFriendsOperationCompleted;
         
-        /// <remarks/>
-        public event BundleTopupWithPromoAndDiscountMonthsDiscountCompletedEventHandler BundleTopupWithPromoAndDiscountMonthsDiscountCompleted;
+        private System.Threading.SendOrPostCallback ManageBundleFriendswithPayAsYouGoOperationCompleted;
         
-        /// <remarks/>
-        public event BundleTopup7CompletedEventHandler BundleTopup7Completed;
+        private System.Threading.SendOrPostCallback ModifyBundleAllowanceOperationCompleted;
         
-        /// <remarks/>
-        public event BundleTopup8CompletedEventHandler BundleTopup8Completed;
+        private System.Threading.SendOrPostCallback ModifyBundleChargeModeOperationCompleted;
         
-        /// <remarks/>
-        public event BundleTopupWithPromoAndDiscountWithTaxCompletedEventHandler BundleTopupWithPromoAndDiscountWithTaxCompleted;
+        private System.Threading.SendOrPostCallback ManageDataThresholdsOperationCompleted;
         
-        /// <remarks/>
-        public event BundleTopupWithPromoAndDiscountTaxVATCompletedEventHandler BundleTopupWithPromoAndDiscountTaxVATCompleted;
+        private System.Threading.SendOrPostCallback ModifyBundlePropertiesOperationCompleted;
         
-        /// <remarks/>
-        public event BundleTopupWithPromoAndDiscountWithTaxRenewalCompletedEventHandler BundleTopupWithPromoAndDiscountWithTaxRenewalCompleted;
+        private System.Threading.SendOrPostCallback ModifyOBACreditOperationCompleted;
         
-        /// <remarks/>
-        public event BundleTopupPromoDiscTaxOBACompletedEventHandler BundleTopupPromoDiscTaxOBACompleted;
+        private System.Threading.SendOrPostCallback ModifyOBACredit1OperationCompleted;
         
-        /// <remarks/>
-        public event BundleTopupPromoDiscTaxOBAVATDiscountCompletedEventHandler BundleTopupPromoDiscTaxOBAVATDiscountCompleted;
+        private System.Threading.SendOrPostCallback GetTorrivoHomePinOperationCompleted;
         
-        /// <remarks/>
-        public event BundleTopupPromoDiscTaxOBAVATDiscount_TAXATIONCompletedEventHandler BundleTopupPromoDiscTaxOBAVATDiscount_TAXATIONCompleted;
+        private System.Threading.SendOrPostCallback GetNonTorrivoHomePinOperationCompleted;
         
-        /// <remarks/>
-        public event BundleTopupPromoDiscTaxOBAMonthsCompletedEventHandler BundleTopupPromoDiscTaxOBAMonthsCompleted;
+        private System.Threading.SendOrPostCallback MHA_GetAccountDetailsOperationCompleted;
         
-        /// <remarks/>
-        public event BundleTopupPromoDiscTaxOBARenewalCompletedEventHandler BundleTopupPromoDiscTaxOBARenewalCompleted;
+        private System.Threading.SendOrPostCallback MHA_SpeedListInsertOperationCompleted;
         
-        /// <remarks/>
-        public event BundleTopupWithPromoAndDiscountTaxVATACTFLAGCompletedEventHandler BundleTopupWithPromoAndDiscountTaxVATACTFLAGCompleted;
+        private System.Threading.SendOrPostCallback MHA_SpeedListModifyOperationCompleted;
         
-        /// <remarks/>
-        public event BundleTopupPromoDiscTaxOBAVATDiscountACTFLAGCompletedEventHandler BundleTopupPromoDiscTaxOBAVATDiscountACTFLAGCompleted;
+        private System.Threading.SendOrPostCallback MHA_SpeedListDeleteOperationCompleted;
         
-        /// <remarks/>
-        public event BundleTopup_TAXATIONCompletedEventHandler BundleTopup_TAXATIONCompleted;
-
-        /// <remarks/>
-        public event BundleUsageLimitCompletedEventHandler BundleUsageLimitCompleted;
-
-        /// <remarks/>
-        public event BundleTopupPreloadedCompletedEventHandler BundleTopupPreloadedCompleted;
+        private System.Threading.SendOrPostCallback MHA_SpeedListGetAccountDetailsOperationCompleted;
         
-        /// <remarks/>
-        public event BundleTopupPreloadedWithAmountCompletedEventHandler BundleTopupPreloadedWithAmountCompleted;
+        private System.Threading.SendOrPostCallback MHA_CLIInsertMappingOperationCompleted;
         
-        /// <remarks/>
-        public event ChangeResellerIDCompletedEventHandler ChangeResellerIDCompleted;
+        private System.Threading.SendOrPostCallback MHA_CLICheckMappingOperationCompleted;
         
-        /// <remarks/>
-        public event CommonTopupCompletedEventHandler CommonTopupCompleted;
+        private System.Threading.SendOrPostCallback MHA_CLIDeleteMappingOperationCompleted;
         
-        /// <remarks/>
-        public event CreditBalanceCompletedEventHandler CreditBalanceCompleted;
+        private System.Threading.SendOrPostCallback MHA_CLIGetAccountDetailsOperationCompleted;
         
-        /// <remarks/>
-        public event CreditBalance1CompletedEventHandler CreditBalance1Completed;
+        private System.Threading.SendOrPostCallback OBADeductionStatusOperationCompleted;
         
-        /// <remarks/>
-        public event CreditBalance2CompletedEventHandler CreditBalance2Completed;
+        private System.Threading.SendOrPostCallback PromotionSubscriptionOperationCompleted;
         
-        /// <remarks/>
-        public event CreditBalance3CompletedEventHandler CreditBalance3Completed;
+        private System.Threading.SendOrPostCallback QueryDataThresholdsOperationCompleted;
         
-        /// <remarks/>
-        public event CreditBalance4CompletedEventHandler CreditBalance4Completed;
+        private System.Threading.SendOrPostCallback ReleaseBlackListOperationCompleted;
         
-        /// <remarks/>
-        public event CreditBalance5CompletedEventHandler CreditBalance5Completed;
+        private System.Threading.SendOrPostCallback RefundBundleTopupOperationCompleted;
         
-        /// <remarks/>
-        public event CreditBalance6CompletedEventHandler CreditBalance6Completed;
+        private System.Threading.SendOrPostCallback RefundBundleTopupWithForcibleBundleCancellationOperationCompleted;
         
-        /// <remarks/>
-        public event CreditBalanceENTCompletedEventHandler CreditBalanceENTCompleted;
+        private System.Threading.SendOrPostCallback RefundBundleTopup1OperationCompleted;
         
-        /// <remarks/>
-        public event ChangeLanguageCompletedEventHandler ChangeLanguageCompleted;
+        private System.Threading.SendOrPostCallback RefundBundleTopup2OperationCompleted;
         
-        /// <remarks/>
-        public event ChangeTariffPlanCompletedEventHandler ChangeTariffPlanCompleted;
+        private System.Threading.SendOrPostCallback RevertPromoCodeOperationCompleted;
         
-        /// <remarks/>
-        public event ChangeVMSPinCompletedEventHandler ChangeVMSPinCompleted;
+        private System.Threading.SendOrPostCallback SpecialTopupOperationCompleted;
         
-        /// <remarks/>
-        public event ChangeVouchersExpiryDateCompletedEventHandler ChangeVouchersExpiryDateCompleted;
+        private System.Threading.SendOrPostCallback SpecialTopup1OperationCompleted;
         
-        /// <remarks/>
-        public event CancelBundleTopupCompletedEventHandler CancelBundleTopupCompleted;
+        private System.Threading.SendOrPostCallback SpecialTopup2OperationCompleted;
         
-        /// <remarks/>
-        public event CancelBundleTopup1CompletedEventHandler CancelBundleTopup1Completed;
+        private System.Threading.SendOrPostCallback SpecialTopupwithIMSIOperationCompleted;
         
-        /// <remarks/>
-        public event ChangeBPartyNumberCompletedEventHandler ChangeBPartyNumberCompleted;
+        private System.Threading.SendOrPostCallback SpecialTopupwithPaymentModeOperationCompleted;
         
-        /// <remarks/>
-        public event ChangeSubscriberLifeCycleCompletedEventHandler ChangeSubscriberLifeCycleCompleted;
+        private System.Threading.SendOrPostCallback SpecialTopupwithPaymentMode1OperationCompleted;
         
-        /// <remarks/>
-        public event ChangeSubscriberLifeCycleWithReasonCompletedEventHandler ChangeSubscriberLifeCycleWithReasonCompleted;
+        private System.Threading.SendOrPostCallback SpecialTopupwithPaymentMode2OperationCompleted;
         
-        /// <remarks/>
-        public event ContractCancellationRequestCompletedEventHandler ContractCancellationRequestCompleted;
+        private System.Threading.SendOrPostCallback SpecialTopupwithIMSIPaymentModeOperationCompleted;
         
-        /// <remarks/>
-        public event CancelReserveBundleCompletedEventHandler CancelReserveBundleCompleted;
+        private System.Threading.SendOrPostCallback SpecialTopupwithIMSIPaymentModeClientIDOperationCompleted;
         
-        /// <remarks/>
-        public event ChangeOBAPlanCompletedEventHandler ChangeOBAPlanCompleted;
+        private System.Threading.SendOrPostCallback SpecialTopupwithPaymentModeAndPromoCodeOperationCompleted;
         
-        /// <remarks/>
-        public event ChangeReserveBundlePriorityCompletedEventHandler ChangeReserveBundlePriorityCompleted;
+        private System.Threading.SendOrPostCallback SpecialTopupwithIMSIPaymentModeAndPromoCodeOperationCompleted;
         
-        /// <remarks/>
-        public event DebitBalanceCompletedEventHandler DebitBalanceCompleted;
+        private System.Threading.SendOrPostCallback SpecialTopupwithPaymentModeAndPromoCodeWithTAXOperationCompleted;
         
-        /// <remarks/>
-        public event DebitBalance1CompletedEventHandler DebitBalance1Completed;
+        private System.Threading.SendOrPostCallback SpecialTopupwithIMSIPaymentModeAndPromoCodeWithTAXOperationCompleted;
         
-        /// <remarks/>
-        public event DebitBalance2CompletedEventHandler DebitBalance2Completed;
+        private System.Threading.SendOrPostCallback SpecialTopupwithPaymentModeAndPromoCodeTAXVATOperationCompleted;
         
-        /// <remarks/>
-        public event DebitBalance3CompletedEventHandler DebitBalance3Completed;
+        private System.Threading.SendOrPostCallback SpecialTopupwithPaymentModeAndPromoCodeTAXVATDiscountOperationCompleted;
         
-        /// <remarks/>
-        public event DebitBalance4CompletedEventHandler DebitBalance4Completed;
+        private System.Threading.SendOrPostCallback AttivateSubcriberOperationCompleted;
         
-        /// <remarks/>
-        public event DebitBalance5CompletedEventHandler DebitBalance5Completed;
+        private System.Threading.SendOrPostCallback ApplyPromotionLinkOperationCompleted;
         
-        /// <remarks/>
-        public event DebitBalance6CompletedEventHandler DebitBalance6Completed;
+        private System.Threading.SendOrPostCallback AddRewardPointsOperationCompleted;
         
-        /// <remarks/>
-        public event DisplayBundleFriendsCompletedEventHandler DisplayBundleFriendsCompleted;
+        private System.Threading.SendOrPostCallback BlockSubcriberOperationCompleted;
         
-        /// <remarks/>
-        public event DisplayBundleFriendsWithPayAsYouGoCompletedEventHandler DisplayBundleFriendsWithPayAsYouGoCompleted;
+        private System.Threading.SendOrPostCallback BlockVouchersOperationCompleted;
         
-        /// <remarks/>
-        public event EA_CreateMainAccountCompletedEventHandler EA_CreateMainAccountCompleted;
+        private System.Threading.SendOrPostCallback BundleTopupOperationCompleted;
         
-        /// <remarks/>
-        public event EA_ModifyMainAccountCompletedEventHandler EA_ModifyMainAccountCompleted;
+        private System.Threading.SendOrPostCallback BundleTopup1OperationCompleted;
         
-        /// <remarks/>
-        public event EA_DeleteMainAccountCompletedEventHandler EA_DeleteMainAccountCompleted;
+        private System.Threading.SendOrPostCallback BundleTopup2OperationCompleted;
         
-        /// <remarks/>
-        public event EA_GetMainAccountDetailsCompletedEventHandler EA_GetMainAccountDetailsCompleted;
+        private System.Threading.SendOrPostCallback BundleTopup3OperationCompleted;
         
-        /// <remarks/>
-        public event EA_CreateDeptAccountCompletedEventHandler EA_CreateDeptAccountCompleted;
+        private System.Threading.SendOrPostCallback BundleTopup4OperationCompleted;
         
-        /// <remarks/>
-        public event EA_ModifyDeptAccountCompletedEventHandler EA_ModifyDeptAccountCompleted;
+        private System.Threading.SendOrPostCallback BundleTopup5OperationCompleted;
         
-        /// <remarks/>
-        public event EA_DeleteDeptAccountCompletedEventHandler EA_DeleteDeptAccountCompleted;
+        private System.Threading.SendOrPostCallback BundleTopup6OperationCompleted;
         
-        /// <remarks/>
-        public event EA_GetDeptAccountDetailsCompletedEventHandler EA_GetDeptAccountDetailsCompleted;
+        private System.Threading.SendOrPostCallback BundleTopupWithPromoAndDiscountOperationCompleted;
         
-        /// <remarks/>
-        public event EA_CreateSubscriberAccountCompletedEventHandler EA_CreateSubscriberAccountCompleted;
+        private System.Threading.SendOrPostCallback BundleTopupWithPromoAndDiscountMonthsOperationCompleted;
         
-        /// <remarks/>
-        public event EA_ModifySubscriberAccountCompletedEventHandler EA_ModifySubscriberAccountCompleted;
+        private System.Threading.SendOrPostCallback BundleTopupWithPromoAndDiscountMonthsDiscountOperationCompleted;
         
-        /// <remarks/>
-        public event EA_DeleteSubscriberAccountCompletedEventHandler EA_DeleteSubscriberAccountCompleted;
+        private System.Threading.SendOrPostCallback BundleTopup7OperationCompleted;
         
-        /// <remarks/>
-        public event EA_GetSubscriberAccountDetailsCompletedEventHandler EA_GetSubscriberAccountDetailsCompleted;
+        private System.Threading.SendOrPostCallback BundleTopup8OperationCompleted;
         
-        /// <remarks/>
-        public event EA_ChangeSubscriberTypeCompletedEventHandler EA_ChangeSubscriberTypeCompleted;
+        private System.Threading.SendOrPostCallback BundleTopupWithPromoAndDiscountWithTaxOperationCompleted;
         
-        /// <remarks/>
-        public event EA_TopupEnterpriseCompletedEventHandler EA_TopupEnterpriseCompleted;
+        private System.Threading.SendOrPostCallback BundleTopupWithPromoAndDiscountTaxVATOperationCompleted;
         
-        /// <remarks/>
-        public event EA_TopupDeptAccountCompletedEventHandler EA_TopupDeptAccountCompleted;
+        private System.Threading.SendOrPostCallback BundleTopupWithPromoAndDiscountWithTaxRenewalOperationCompleted;
         
-        /// <remarks/>
-        public event EA_GetENTAccountDetailsCompletedEventHandler EA_GetENTAccountDetailsCompleted;
+        private System.Threading.SendOrPostCallback BundleTopupPromoDiscTaxOBAOperationCompleted;
         
-        /// <remarks/>
-        public event FLHBundleSubscriptionCompletedEventHandler FLHBundleSubscriptionCompleted;
+        private System.Threading.SendOrPostCallback BundleTopupPromoDiscTaxOBAVATDiscountOperationCompleted;
         
-        /// <remarks/>
-        public event FLHBundleSubscriptionChargesCompletedEventHandler FLHBundleSubscriptionChargesCompleted;
-
-        /// <remarks/>
-        public event GetBundleDetailCompletedEventHandler GetBundleDetailCompleted;
-
-        /// <remarks/>
-        public event GetAccountDetails_NoCacheCompletedEventHandler GetAccountDetails_NoCacheCompleted;
-
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/MANAGE_OUTSTANDING_POSTPAID_CHARGES", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Xml.XmlNode MANAGE_OUTSTANDING_POSTPAID_CHARGES(string MSISDN, string NetworkID, string ChannelReference, string InternalEntity, string TransactionId, string Entity, string ADDON_PURCHASED, string PLAN_COST, string CREDIT_USAGE, string TERMINATION_FEE, string RenewalPaymentGateway, string CreditUsage) {
-            // Invoke finds the operation's SOAP settings by looking up a method on this class
-            // whose name matches this string, so the string must stay equal to this method's name,
-            // not just to the SOAP action. Renaming the method without updating the string breaks
-            // the call at runtime, not at compile time. The call blocks the calling thread until a
-            // response arrives or the proxy's Timeout runs out. A SOAP fault from the billing
-            // system comes back as a SoapException, and a transport failure as a WebException.
-            // Neither is caught here.
-            object[] results = this.Invoke("MANAGE_OUTSTANDING_POSTPAID_CHARGES", new object[] {
-                        MSISDN,
-                        NetworkID,
-                        ChannelReference,
-                        InternalEntity,
-                        TransactionId,
-                        Entity,
-                        ADDON_PURCHASED,
-                        PLAN_COST,
-                        CREDIT_USAGE,
-                        TERMINATION_FEE,
-                        RenewalPaymentGateway,
-                        CreditUsage});
-            // With the wrapped literal style, the response element's return value is always the
-            // first item in the results array. The XmlNode cast only holds while the operation's
-            // return type stays XmlNode. If the response carries no return element, the array
-            // holds null, and the cast passes that null on to the caller.
-            return ((System.Xml.XmlNode)(results[0]));
-        }
+        private System.Threading.SendOrPostCallback BundleTopupPromoDiscTaxOBAVATDiscount_TAXATIONOperationCompleted;
         
-        /// <remarks/>
-        public void MANAGE_OUTSTANDING_POSTPAID_CHARGESAsync(string MSISDN, string NetworkID, string ChannelReference, string InternalEntity, string TransactionId, string Entity, string ADDON_PURCHASED, string PLAN_COST, string CREDIT_USAGE, string TERMINATION_FEE, string RenewalPaymentGateway, string CreditUsage) {
-            // Passing a null userState means the caller cannot tell two outstanding calls apart in
-            // the completion event. It also cannot cancel one of them on its own through
-            // CancelAsync. Use the overload with a userState when either matters.
-            this.MANAGE_OUTSTANDING_POSTPAID_CHARGESAsync(MSISDN, NetworkID, ChannelReference, InternalEntity, TransactionId, Entity, ADDON_PURCHASED, PLAN_COST, CREDIT_USAGE, TERMINATION_FEE, RenewalPaymentGateway, CreditUsage, null);
-        }
+        private System.Threading.SendOrPostCallback BundleTopupPromoDiscTaxOBAMonthsOperationCompleted;
         
-        /// <remarks/>
-        public void MANAGE_OUTSTANDING_POSTPAID_CHARGESAsync(string MSISDN, string NetworkID, string ChannelReference, string InternalEntity, string TransactionId, string Entity, string ADDON_PURCHASED, string PLAN_COST, string CREDIT_USAGE, string TERMINATION_FEE, string RenewalPaymentGateway, string CreditUsage, object userState) {
-            // The completion callback is built only on the first asynchronous call and then reused
-            // for every later one. That works because the callback holds nothing specific to any
-            // single call. Per-call data travels in userState instead.
-            if ((this.MANAGE_OUTSTANDING_POSTPAID_CHARGESOperationCompleted == null)) {
-                // The callback is a SendOrPostCallback because InvokeAsync posts completion
-                // through the AsyncOperation captured when the call starts. The handler therefore
-                // runs on the caller's SynchronizationContext, such as a UI thread, when there is
-                // one, and on a thread-pool thread otherwise.
-                this.MANAGE_OUTSTANDING_POSTPAID_CHARGESOperationCompleted = new System.Threading.SendOrPostCallback(this.OnMANAGE_OUTSTANDING_POSTPAID_CHARGESOperationCompleted);
+        private System.Threading.SendOrPostCallback BundleTopupPromoDiscTaxOBARenewalOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback BundleTopupWithPromoAndDiscountTaxVATACTFLAGOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback BundleTopupPromoDiscTaxOBAVATDiscountACTFLAGOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback BundleTopup_TAXATIONOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback BundleUsageLimitOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback BundleTopupPreloadedOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback BundleTopupPreloadedWithAmountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ChangeResellerIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CommonTopupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreditBalanceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreditBalance1OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreditBalance2OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreditBalance3OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreditBalance4OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreditBalance5OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreditBalance6OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreditBalanceENTOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ChangeLanguageOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ChangeTariffPlanOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ChangeVMSPinOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ChangeVouchersExpiryDateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CancelBundleTopupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CancelBundleTopup1OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ChangeBPartyNumberOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ChangeSubscriberLifeCycleOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ChangeSubscriberLifeCycleWithReasonOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ContractCancellationRequestOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CancelReserveBundleOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ChangeOBAPlanOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ChangeReserveBundlePriorityOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DebitBalanceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DebitBalance1OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DebitBalance2OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DebitBalance3OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DebitBalance4OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DebitBalance5OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DebitBalance6OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DisplayBundleFriendsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DisplayBundleFriendsWithPayAsYouGoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EA_CreateMainAccountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EA_ModifyMainAccountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EA_DeleteMainAccountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EA_GetMainAccountDetailsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EA_CreateDeptAccountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EA_ModifyDeptAccountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EA_DeleteDeptAccountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EA_GetDeptAccountDetailsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EA_CreateSubscriberAccountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EA_ModifySubscriberAccountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EA_DeleteSubscriberAccountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EA_GetSubscriberAccountDetailsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EA_ChangeSubscriberTypeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EA_TopupEnterpriseOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EA_TopupDeptAccountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EA_GetENTAccountDetailsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback FLHBundleSubscriptionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback FLHBundleSubscriptionChargesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetBundleDetailOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAccountDetails_NoCacheOperationCompleted;
+        
+        private bool useDefaultCredentialsSetExplicitly;
+        
+        public Service() {
+            this.Url = global::WebApi.Properties.Settings.Default.WebApi_ScpWebReference_Service;
+            if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
+                this.UseDefaultCredentials = true;
+                this.useDefaultCredentialsSetExplicitly = false;
             }
-            // The values are sent by position, not by name, so this array must keep the exact
-            // order of the method's parameters. Every parameter is a string, so swapping two
-            // entries still compiles. That applies to CREDIT_USAGE and CreditUsage, which are
-            // separate parameters and both go out. The name passed here must also match the method
-            // that carries the SOAP attribute, just as in the synchronous call. A non-null
-            // userState must not be reused while an earlier call holding it is still pending,
-            // because the protocol rejects a duplicate pending state.
-            this.InvokeAsync("MANAGE_OUTSTANDING_POSTPAID_CHARGES", new object[] {
-                        MSISDN,
-                        NetworkID,
-                        ChannelReference,
-                        InternalEntity,
-                        TransactionId,
-                        Entity,
-                        ADDON_PURCHASED,
-                        PLAN_COST,
-                        CREDIT_USAGE,
-                        TERMINATION_FEE,
-                        RenewalPaymentGateway,
-                        CreditUsage}, this.MANAGE_OUTSTANDING_POSTPAID_CHARGESOperationCompleted, userState);
-        }
-        
-        /// <summary>
-        /// Raised once per asynchronous call when it finishes, whether it succeeded, failed or was
-        /// cancelled. A failure here does not throw. It arrives only through the event arguments.
-        /// </summary>
-        private void OnMANAGE_OUTSTANDING_POSTPAID_CHARGESOperationCompleted(object arg) {
-            // If nobody has subscribed when the call finishes, the response is dropped without
-            // notice, including any error it carries. Subscribe before calling the Async method,
-            // or the outcome is lost.
-            if ((this.MANAGE_OUTSTANDING_POSTPAID_CHARGESCompleted != null)) {
-                // The protocol always hands this callback an InvokeCompletedEventArgs. That object
-                // carries the deserialized results array together with any error, the cancelled
-                // flag and the caller's userState.
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Error, Cancelled and UserState are passed on unchanged, so a subscriber must
-                // check Error and Cancelled before trusting the results. When Error is set, the
-                // results array does not hold a usable response.
-                this.MANAGE_OUTSTANDING_POSTPAID_CHARGESCompleted(this, new MANAGE_OUTSTANDING_POSTPAID_CHARGESCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            else {
+                this.useDefaultCredentialsSetExplicitly = true;
             }
         }
         
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/NotifyPostPaidCustomerAddressToRRBS", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Xml.XmlNode NotifyPostPaidCustomerAddressToRRBS(string MSISDN, string ClientID, string RegRefNo, string Title, string LastName, string FirstName, string EmailId, string StreetName, string HouseNo, string City, string State, string PostalCode, string CountryCode) {
-            // Same lookup rule as the charges call: this string must equal the name of the method
-            // that carries the SOAP attribute. The call blocks until a response arrives or the
-            // Timeout runs out. Faults surface as SoapException and transport failures as
-            // WebException, neither caught here. With literal encoding, a null string argument is
-            // normally left out of the request element rather than sent empty. The billing system
-            // will therefore see a missing field, not a blank one, for any null address part.
-            object[] results = this.Invoke("NotifyPostPaidCustomerAddressToRRBS", new object[] {
-                        MSISDN,
-                        ClientID,
-                        RegRefNo,
-                        Title,
-                        LastName,
-                        FirstName,
-                        EmailId,
-                        StreetName,
-                        HouseNo,
-                        City,
-                        State,
-                        PostalCode,
-                        CountryCode});
-            // The first element of the results array is the response's return value. The cast
-            // holds only while the operation keeps returning XmlNode, and a missing return element
-            // reaches the caller as null.
-            return ((System.Xml.XmlNode)(results[0]));
-        }
-        
-        /// <remarks/>
-        public void NotifyPostPaidCustomerAddressToRRBSAsync(string MSISDN, string ClientID, string RegRefNo, string Title, string LastName, string FirstName, string EmailId, string StreetName, string HouseNo, string City, string State, string PostalCode, string CountryCode) {
-            // No userState is supplied, so concurrent address notifications cannot be told apart
-            // or cancelled one by one. Use the overload that takes a userState for that.
-            this.NotifyPostPaidCustomerAddressToRRBSAsync(MSISDN, ClientID, RegRefNo, Title, LastName, FirstName, EmailId, StreetName, HouseNo, City, State, PostalCode, CountryCode, null);
-        }
-        
-        /// <remarks/>
-        public void NotifyPostPaidCustomerAddressToRRBSAsync(string MSISDN, string ClientID, string RegRefNo, string Title, string LastName, string FirstName, string EmailId, string StreetName, string HouseNo, string City, string State, string PostalCode, string CountryCode, object userState) {
-            // The callback is built once and kept for later calls. It carries no per-call state,
-            // so sharing it is correct. Each call's identity comes from its userState.
-            if ((this.NotifyPostPaidCustomerAddressToRRBSOperationCompleted == null)) {
-                // Completion is posted through the SynchronizationContext captured when the call
-                // starts. On a UI thread the event is raised back on that thread, and otherwise on
-                // a pool thread.
-                this.NotifyPostPaidCustomerAddressToRRBSOperationCompleted = new System.Threading.SendOrPostCallback(this.OnNotifyPostPaidCustomerAddressToRRBSOperationCompleted);
+        public new string Url {
+            get {
+                return base.Url;
             }
-            // The thirteen values are matched to the operation's parts by position. Their order
-            // must mirror the method's parameter list exactly: MSISDN, ClientID, RegRefNo, the
-            // name fields, EmailId, the street fields, City, State, PostalCode and CountryCode.
-            // All are strings, so a transposed pair compiles but sends the wrong field. A non-null
-            // userState must be unique among calls still pending on this proxy.
-            this.InvokeAsync("NotifyPostPaidCustomerAddressToRRBS", new object[] {
-                        MSISDN,
-                        ClientID,
-                        RegRefNo,
-                        Title,
-                        LastName,
-                        FirstName,
-                        EmailId,
-                        StreetName,
-                        HouseNo,
-                        City,
-                        State,
-                        PostalCode,
-                        CountryCode}, this.NotifyPostPaidCustomerAddressToRRBSOperationCompleted, userState);
+            set {
+                if ((((this.IsLocalFileSystemWebService(base.Url) == true) 
+                            && (this.useDefaultCredentialsSetExplicitly == false)) 
+                            && (this.IsLocalFileSystemWebService(value) == false))) {
+                    base.UseDefaultCredentials = false;
+                }
+                base.Url = value;
+            }
         }
         
-        /// <summary>
-        /// Runs once per finished asynchronous address notification, on the context captured at
-        /// call time. It turns the protocol's generic completion data into the event arguments
-        /// specific to this operation.
-        /// </summary>
-        private void OnNotifyPostPaidCustomerAddressToRRBSOperationCompleted(object arg) {
-            // With no subscriber, the outcome, including any failure, is discarded without notice.
-            // Attach the handler before starting the call.
-            if ((this.NotifyPostPaidCustomerAddressToRRBSCompleted != null)) {
-                // The protocol always passes InvokeCompletedEventArgs here. That is why the cast
-                // is done without a type check.
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // The results, error, cancelled flag and userState are forwarded unchanged.
-                // Subscribers must check Error and Cancelled before reading the returned node.
-                this.NotifyPostPaidCustomerAddressToRRBSCompleted(this, new NotifyPostPaidCustomerAddressToRRBSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        public new bool UseDefaultCredentials {
+            get {
+                return base.UseDefaultCredentials;
             }
+            set {
+                base.UseDefaultCredentials = value;
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
+        
+        public event MANAGE_OUTSTANDING_POSTPAID_CHARGESCompletedEventHandler MANAGE_OUTSTANDING_POSTPAID_CHARGESCompleted;
+        
+        public event NotifyPostPaidCustomerAddressToRRBSCompletedEventHandler NotifyPostPaidCustomerAddressToRRBSCompleted;
+        
+        public event Create_PostpaidCustomerCompletedEventHandler Create_PostpaidCustomerCompleted;
+        
+        public event Postpaid_SubscriberOfferingCompletedEventHandler Postpaid_SubscriberOfferingCompleted;
+        
+        public event GenericRequestToMediaGatewayCompletedEventHandler GenericRequestToMediaGatewayCompleted;
+        
+        public event OrderStatusChangeCompletedEventHandler OrderStatusChangeCompleted;
+        
+        public event ModifyPostpaidAccountPropertiesCompletedEventHandler ModifyPostpaidAccountPropertiesCompleted;
+        
+        public event PAYMENT_ACKNOWLEDGEMENTCompletedEventHandler PAYMENT_ACKNOWLEDGEMENTCompleted;
+        
+        public event UPDATE_POSTPAID_CUSTOMER_REGCompletedEventHandler UPDATE_POSTPAID_CUSTOMER_REGCompleted;
+        
+        public event EXGWSubscriberIdleToActiveCompletedEventHandler EXGWSubscriberIdleToActiveCompleted;
+        
+        public event EXGWUpdateMvnoDetailsCompletedEventHandler EXGWUpdateMvnoDetailsCompleted;
+        
+        public event GET_MANAGE_SUBS_PROMOTIONSCompletedEventHandler GET_MANAGE_SUBS_PROMOTIONSCompleted;
+        
+        public event GETPROMOTIONSLISTCompletedEventHandler GETPROMOTIONSLISTCompleted;
+        
+        public event AllowanceFreezedetailsCompletedEventHandler AllowanceFreezedetailsCompleted;
+        
+        public event NotifyReferalCodeDetailsToRRBSCompletedEventHandler NotifyReferalCodeDetailsToRRBSCompleted;
+        
+        public event Bill_Shock_Fraud_CustCompletedEventHandler Bill_Shock_Fraud_CustCompleted;
+        
+        public event UpdatePostpaidContractFileBNCompletedEventHandler UpdatePostpaidContractFileBNCompleted;
+        
+        public event PreRegisterBundleDetailsToEXGWCompletedEventHandler PreRegisterBundleDetailsToEXGWCompleted;
+        
+        public event NotifyTopupBundleCompletedEventHandler NotifyTopupBundleCompleted;
+        
+        public event SpeacialBundleTopUPToEXGWCompletedEventHandler SpeacialBundleTopUPToEXGWCompleted;
+        
+        public event CancelBundleRequestForRefundCompletedEventHandler CancelBundleRequestForRefundCompleted;
+        
+        public event CancelTopupRequestForRefundCompletedEventHandler CancelTopupRequestForRefundCompleted;
+        
+        public event CancelReserveBundleRequestForRefundCompletedEventHandler CancelReserveBundleRequestForRefundCompleted;
+        
+        public event GET_TRANSACTION_HISTORYCompletedEventHandler GET_TRANSACTION_HISTORYCompleted;
+        
+        public event GET_CUSTOMER_ACCOUNT_INFOCompletedEventHandler GET_CUSTOMER_ACCOUNT_INFOCompleted;
+        
+        public event SpecialTopupwithPaymentModeAndPromoCodeTAXVATDiscountandActionFlagCompletedEventHandler SpecialTopupwithPaymentModeAndPromoCodeTAXVATDiscountandActionFlagCompleted;
+        
+        public event SpecialTopupwithIMSIPaymentModeAndPromoCodeTAXVATCompletedEventHandler SpecialTopupwithIMSIPaymentModeAndPromoCodeTAXVATCompleted;
+        
+        public event SpecialTopupwithIMSIPaymentModeAndPromoCodeTAXVATDiscountCompletedEventHandler SpecialTopupwithIMSIPaymentModeAndPromoCodeTAXVATDiscountCompleted;
+        
+        public event SpecialTopupwithIMSIPaymentModeAndPromoCodeTAXVATDiscount_TAXATIONCompletedEventHandler SpecialTopupwithIMSIPaymentModeAndPromoCodeTAXVATDiscount_TAXATIONCompleted;
+        
+        public event SwapMsisdnCompletedEventHandler SwapMsisdnCompleted;
+        
+        public event SwapMsisdn_DNACompletedEventHandler SwapMsisdn_DNACompleted;
+        
+        public event SwapIMSICompletedEventHandler SwapIMSICompleted;
+        
+        public event StaffBundleTopupCompletedEventHandler StaffBundleTopupCompleted;
+        
+        public event SpeTopupOBAAmountCompletedEventHandler SpeTopupOBAAmountCompleted;
+        
+        public event SpeTopupOBAAmountwithActionFlagCompletedEventHandler SpeTopupOBAAmountwithActionFlagCompleted;
+        
+        public event TopupCompletedEventHandler TopupCompleted;
+        
+        public event TopupWithTransactionIDCompletedEventHandler TopupWithTransactionIDCompleted;
+        
+        public event TopupWithRedemptionCompletedEventHandler TopupWithRedemptionCompleted;
+        
+        public event UnBlockSubcriberCompletedEventHandler UnBlockSubcriberCompleted;
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
         }
     }
 }
-
-#pragma warning restore 1591
