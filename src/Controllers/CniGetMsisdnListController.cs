@@ -122,8 +122,8 @@ namespace WebApi.Controllers
 
         /// <summary>
         /// Joins the listeMSISDN value of every row with newlines, serializes the result through
-        /// c&lt;string&gt; and returns it without outer braces. Zero rows give an empty joined
-        /// string.
+        /// MsisdnList&lt;string&gt; and returns it without outer braces. Zero rows give an empty
+        /// joined string.
         /// </summary>
         public static string DataTableStringBuilder(DataTable dataTable)
         {
@@ -134,24 +134,24 @@ namespace WebApi.Controllers
                 itemArray[i] = dataTable.Rows[i]["listeMSISDN"].ToString();
             }
 
-            c<string> ps = new c<string>(string.Join("\n", itemArray));
+            MsisdnList<string> msisdnList = new MsisdnList<string>(string.Join("\n", itemArray));
 
-            string psn = Newtonsoft.Json.JsonConvert.SerializeObject(ps, Newtonsoft.Json.Formatting.Indented);
+            string msisdnListJson = Newtonsoft.Json.JsonConvert.SerializeObject(msisdnList, Newtonsoft.Json.Formatting.Indented);
 
             // Dropping the outer braces lets the serialized members be spliced into the enclosing
             // object built in getMsisdnList.
-            if (psn.StartsWith("{") && psn.EndsWith("}"))
+            if (msisdnListJson.StartsWith("{") && msisdnListJson.EndsWith("}"))
             {
-                psn = psn.Substring(1, psn.Length - 2);
+                msisdnListJson = msisdnListJson.Substring(1, msisdnListJson.Length - 2);
             }
 
-            psn = psn.Trim();
+            msisdnListJson = msisdnListJson.Trim();
 
             // Serialization escaped each newline as backslash-n. This puts real line breaks back,
             // so rows "a" and "b" become a, a line break, then b inside the quoted value.
-            psn = psn.Replace("\\n", "\n");
+            msisdnListJson = msisdnListJson.Replace("\\n", "\n");
 
-            return psn;
+            return msisdnListJson;
         }
         /// <summary>
         /// Runs CBOS_CNI_GET_MST_CUST_MSISDN_LIST with the two parameters paired by position. The

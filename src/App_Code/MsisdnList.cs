@@ -3,11 +3,11 @@ namespace WebApi.App_Code
     /// <summary>
     /// Holds the joined MSISDNs; serialized, its one member is the listeMSISDN of the answer.
     /// </summary>
-    public class c<T>
+    public class MsisdnList<T>
     {
         public T listeMSISDN { get; set; }
 
-        public c(T listeMSISDN)
+        public MsisdnList(T listeMSISDN)
         {
             this.listeMSISDN = listeMSISDN;
         }
