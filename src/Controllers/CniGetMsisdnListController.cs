@@ -215,8 +215,6 @@ namespace WebApi.Controllers
             // reading any header.
             CniGetMsisdnResponse objCniGetMsisdnResponse = new CniGetMsisdnResponse();
             string ApiKey = "";
-            HttpRequestMessage Req = this.Request;
-            System.Net.Http.Headers.HttpRequestHeaders rh = Req.Headers;
             string request_apiKey = string.Empty;
             IEnumerable<string> values;
             try
@@ -269,8 +267,6 @@ namespace WebApi.Controllers
             finally
             {
                 ApiKey = "";
-                Req = null;
-                rh = null;
                 request_apiKey = string.Empty;
                 values = null;
 

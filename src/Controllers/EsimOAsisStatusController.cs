@@ -30,7 +30,6 @@ namespace WebApi.Controllers
         public HttpResponseMessage UpdateOAsisESIMStatusDetails([FromBody]ESIMOASISREQUEST reqdata)
         {
             Logger.LogInfoMessage("[EsimOAsisStatus][UpdateOAsisESIMStatusDetails] Method Starts");
-            string serialNo = string.Empty;
             ESIMOASISResponse resp = new ESIMOASISResponse();
             HttpResponseMessage httpMessageResponse = new HttpResponseMessage();
             string strSuccessResponse = "";
@@ -230,7 +229,7 @@ namespace WebApi.Controllers
                 networkID = App_Code.Util.GetNodeValue(response, "NETWORKID");
 
                 Logger.LogInfoMessage("[UpdateOAsisESIMStatusDetails] - Iccid : " + Iccid + ", NetworkID : " + networkID);
-                if ((!string.IsNullOrEmpty(networkID)) && returncode.ToString() == "0")
+                if ((!string.IsNullOrEmpty(networkID)) && returncode == "0")
                 {
                     if (App_Code.Util.SetNetworkIDConfiguration(networkID, out DatabaseName))
                     {

@@ -40,7 +40,7 @@ namespace WebApi.Controllers
 
                 #region Check Header
                 resp = ValidateRequestHeaders(UniqueRefNo);
-                if (resp.ResponseCode.ToString() == "0")
+                if (resp.ResponseCode == "0")
                 {
                     if (body != null)
                     {
@@ -54,7 +54,7 @@ namespace WebApi.Controllers
                         }
                         else
                         {
-                            bodyxmlDoc = JsonConvert.DeserializeXmlNode(BodyReqData.ToString(), "SmartQuickRequest");
+                            bodyxmlDoc = JsonConvert.DeserializeXmlNode(BodyReqData, "SmartQuickRequest");
                             OrderId = App_Code.Util.GetNodeValue(bodyxmlDoc, "service_order");
                             orderstatus = App_Code.Util.GetNodeValue(bodyxmlDoc, "current_status");
                             datetime = App_Code.Util.GetNodeValue(bodyxmlDoc, "created_at");
@@ -115,11 +115,7 @@ namespace WebApi.Controllers
             SmartQuickResponse resp = new SmartQuickResponse();
             string apiKey = "";
             string eventKey = "";
-
-            var req = Request;
-            var headers = req.Headers;
             string apiKeyValues = string.Empty;
-            string Eventval = string.Empty;
             string EventName = string.Empty;
 
             try
@@ -203,10 +199,7 @@ namespace WebApi.Controllers
             {
                 apiKey = "";
                 eventKey = "";
-                req = null;
-                headers = null;
                 apiKeyValues = string.Empty;
-                Eventval = string.Empty;
                 EventName = string.Empty;
         }
             return resp;
